@@ -6,10 +6,10 @@ public class TekstLL2: MonoBehaviour {
 	
 	void Awake () {
 		TextLab = GetComponent<UILabel>();
-		LangSkrC.zmienJezyk += zmienJezyk;
 	}
 	
 	void OnEnable(){
+		LangSkrC.zmienJezyk += zmienJezyk;
 		if( TextLab == null)
 			TextLab = GetComponent<UILabel>();
 

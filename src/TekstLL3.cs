@@ -6,10 +6,10 @@ public class TekstLL3: MonoBehaviour {
 	
 	void Awake () {
 		TextLab = GetComponent<UILabel>();
-		LangSkrC.zmienJezyk += zmienJezyk;
 	}
 	
 	void OnEnable(){
+		LangSkrC.zmienJezyk += zmienJezyk;
 		if( TextLab == null)
 			TextLab = GetComponent<UILabel>();
 		

@@ -3,7 +3,7 @@ using Xunit;
 
 public class Tests {
 	[Fact]
-	public void LabelsTakeLanguageFont() {
+	public void LabelsTakeLanguageFontAlsoWhenShownAgain() {
 		LangSkrC lang = new GameObject("LangSkrC").AddComponent<LangSkrC>();
 		foreach( var f in typeof(LangSkrC).GetFields())
 			if( f.FieldType == typeof(UIFont))
@@ -11,6 +11,10 @@ public class Tests {
 		UILabel l2 = new GameObject("Label2").AddComponent<UILabel>(), l3 = new GameObject("Label3").AddComponent<UILabel>();
 		l2.gameObject.AddComponent<TekstLL2>();
 		l3.gameObject.AddComponent<TekstLL3>();
+		l2.gameObject.SetActive(false);
+		l2.gameObject.SetActive(true);
+		l3.gameObject.SetActive(false);
+		l3.gameObject.SetActive(true);
 		UIFont[] fonty = { lang.FontMalyM, lang.FontDe, lang.FontRu, lang.FontChiny, lang.FontPL, lang.FontPL };
 		for( int id = 0; id < 6; id++) {
 			LangSkrC.WybierzJezyk(id);
