@@ -10,6 +10,10 @@ public class btnLangg : MonoBehaviour {
 		
 	}
 	
+	void OnDestroy () {
+		LangSkrC.zmienJezyk -= zmienJezyk;
+	}
+	
 	/// <summary>
 	/// Shows the current language at start, before any change event fires.
 	/// </summary>

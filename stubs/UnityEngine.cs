@@ -77,15 +77,9 @@ namespace UnityEngine {
 		public Transform parent {
 			get => rodzic;
 			set {
-				Vector3 s = skala(), r = value?.skala() ?? new Vector3(1, 1, 1);
 				rodzic = value;
-				localScale = new Vector3(s.x / r.x, s.y / r.y, s.z / r.z);
+				localScale = new Vector3(localScale.x / value.localScale.x, localScale.y / value.localScale.y, localScale.z / value.localScale.z);
 			}
-		}
-
-		Vector3 skala() {
-			Vector3 r = rodzic?.skala() ?? new Vector3(1, 1, 1);
-			return new Vector3(localScale.x * r.x, localScale.y * r.y, localScale.z * r.z);
 		}
 	}
 

@@ -32,6 +32,9 @@ public class Tests {
 		Assert.Equal("Lang_Rosja", btn.MyFlag.spriteName);
 		LangSkrC.WybierzJezyk(3);
 		Assert.Equal("Lang_CHiny", btn.MyFlag.spriteName);
+		btn.gameObject.SendMessage("OnDestroy");
+		LangSkrC.WybierzJezyk(4);
+		Assert.Equal("Lang_CHiny", btn.MyFlag.spriteName);
 		btn.InstLang = new GameObject("InstLang");
 		Transform panel = btn.Panel = new GameObject("Panel").transform;
 		panel.position.x = 1;
